@@ -223,8 +223,8 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             
             URL1  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
             URL2  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
-            OUT1  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
-            OUT2  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
+            OUT1  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 400, this );
+            OUT2  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 400, this );
             
             
             __context__.SourceCodeLine = 286;
@@ -295,8 +295,8 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             
             URL1  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
             URL2  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
-            OUT1  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
-            OUT2  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
+            OUT1  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 400, this );
+            OUT2  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 400, this );
             
             
             __context__.SourceCodeLine = 341;
