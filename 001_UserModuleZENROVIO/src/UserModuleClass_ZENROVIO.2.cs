@@ -586,7 +586,7 @@ namespace UserModule_ZENROVIO
         }
         
         /// <summary>
-        /// Sends one "all" command, not eleven per-channel commands. The per-channel settings below
+        /// Sends one "all" command, not sixteen per-channel commands. The per-channel settings below
         /// are separate commands of their own.
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_ALL_OnPush_66(object __EventInfo__)
@@ -638,7 +638,7 @@ namespace UserModule_ZENROVIO
         /// <summary>
         /// Per-channel commands add the channel number with no padding. Channel 1 sends
         /// "sendmotionemail_dis_1" and channel 10 sends "sendmotionemail_dis_10". Channels 1
-        /// through 11 each have one disable and one enable handler, which makes 22 handlers.
+        /// through 16 each have one disable and one enable handler, which makes 32 handlers.
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_1_OnPush_68(object __EventInfo__)
         {
@@ -686,7 +686,7 @@ namespace UserModule_ZENROVIO
         }
         
         /// <summary>
-        /// Disables channel 2. The same pattern continues through channel 11.
+        /// Disables channel 2. The same pattern continues through channel 16.
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_2_OnPush_70(object __EventInfo__)
         {
@@ -1119,8 +1119,7 @@ namespace UserModule_ZENROVIO
         }
         
         /// <summary>
-        /// Disables channel 11, the highest channel with its own handler. A twelfth channel would
-        /// need a new input and a new handler.
+        /// Disables channel 11.
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_11_OnPush_88(object __EventInfo__)
         {
@@ -1156,6 +1155,1998 @@ namespace UserModule_ZENROVIO
                 
                __context__.SourceCodeLine = 813;
                SENDIPCOMMAND ( __context__ , "sendmotionemail_en_11" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables motion e-mail for channel 12.
+        /// </summary>
+        private object SENDMOTIONEMAIL_DIS_12_OnPush_90(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 818;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_dis_12" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables motion e-mail for channel 12.
+        /// </summary>
+        private object SENDMOTIONEMAIL_EN_12_OnPush_91(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 823;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_en_12" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables motion e-mail for channel 13.
+        /// </summary>
+        private object SENDMOTIONEMAIL_DIS_13_OnPush_92(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 828;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_dis_13" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables motion e-mail for channel 13.
+        /// </summary>
+        private object SENDMOTIONEMAIL_EN_13_OnPush_93(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 833;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_en_13" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables motion e-mail for channel 14.
+        /// </summary>
+        private object SENDMOTIONEMAIL_DIS_14_OnPush_94(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 838;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_dis_14" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables motion e-mail for channel 14.
+        /// </summary>
+        private object SENDMOTIONEMAIL_EN_14_OnPush_95(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 843;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_en_14" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables motion e-mail for channel 15.
+        /// </summary>
+        private object SENDMOTIONEMAIL_DIS_15_OnPush_96(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 848;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_dis_15" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables motion e-mail for channel 15.
+        /// </summary>
+        private object SENDMOTIONEMAIL_EN_15_OnPush_97(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 853;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_en_15" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables motion e-mail for channel 16.
+        /// </summary>
+        private object SENDMOTIONEMAIL_DIS_16_OnPush_98(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 858;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_dis_16" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables motion e-mail for channel 16.
+        /// </summary>
+        private object SENDMOTIONEMAIL_EN_16_OnPush_99(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 863;
+               SENDIPCOMMAND ( __context__ , "sendmotionemail_en_16" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for all channels with one "all" command.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_ALL_OnPush_100(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 868;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_all" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for all channels with one "all" command.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_ALL_OnPush_101(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 873;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_all" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 1.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_1_OnPush_102(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 878;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_1" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 1.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_1_OnPush_103(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 883;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_1" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 2.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_2_OnPush_104(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 888;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_2" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 2.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_2_OnPush_105(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 893;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_2" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 3.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_3_OnPush_106(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 898;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_3" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 3.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_3_OnPush_107(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 903;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_3" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 4.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_4_OnPush_108(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 908;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_4" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 4.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_4_OnPush_109(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 913;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_4" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 5.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_5_OnPush_110(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 918;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_5" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 5.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_5_OnPush_111(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 923;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_5" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 6.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_6_OnPush_112(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 928;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_6" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 6.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_6_OnPush_113(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 933;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_6" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 7.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_7_OnPush_114(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 938;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_7" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 7.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_7_OnPush_115(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 943;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_7" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 8.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_8_OnPush_116(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 948;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_8" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 8.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_8_OnPush_117(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 953;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_8" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 9.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_9_OnPush_118(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 958;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_9" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 9.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_9_OnPush_119(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 963;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_9" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 10.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_10_OnPush_120(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 968;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_10" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 10.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_10_OnPush_121(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 973;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_10" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 11.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_11_OnPush_122(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 978;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_11" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 11.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_11_OnPush_123(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 983;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_11" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 12.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_12_OnPush_124(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 988;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_12" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 12.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_12_OnPush_125(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 993;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_12" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 13.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_13_OnPush_126(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 998;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_13" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 13.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_13_OnPush_127(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1003;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_13" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 14.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_14_OnPush_128(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1008;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_14" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 14.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_14_OnPush_129(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1013;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_14" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 15.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_15_OnPush_130(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1018;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_15" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 15.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_15_OnPush_131(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1023;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_15" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables alarm e-mail for channel 16.
+        /// </summary>
+        private object SENDALARMEMAIL_DIS_16_OnPush_132(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1028;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_dis_16" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables alarm e-mail for channel 16.
+        /// </summary>
+        private object SENDALARMEMAIL_EN_16_OnPush_133(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1033;
+               SENDIPCOMMAND ( __context__ , "sendalarmemail_en_16" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for all channels with one "all" command.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_ALL_OnPush_134(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1038;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_all" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for all channels with one "all" command.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_ALL_OnPush_135(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1043;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_all" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 1.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_1_OnPush_136(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1048;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_1" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 1.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_1_OnPush_137(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1053;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_1" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 2.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_2_OnPush_138(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1058;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_2" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 2.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_2_OnPush_139(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1063;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_2" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 3.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_3_OnPush_140(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1068;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_3" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 3.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_3_OnPush_141(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1073;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_3" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 4.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_4_OnPush_142(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1078;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_4" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 4.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_4_OnPush_143(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1083;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_4" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 5.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_5_OnPush_144(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1088;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_5" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 5.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_5_OnPush_145(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1093;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_5" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 6.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_6_OnPush_146(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1098;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_6" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 6.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_6_OnPush_147(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1103;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_6" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 7.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_7_OnPush_148(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1108;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_7" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 7.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_7_OnPush_149(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1113;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_7" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 8.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_8_OnPush_150(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1118;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_8" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 8.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_8_OnPush_151(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1123;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_8" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 9.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_9_OnPush_152(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1128;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_9" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 9.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_9_OnPush_153(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1133;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_9" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 10.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_10_OnPush_154(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1138;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_10" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 10.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_10_OnPush_155(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1143;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_10" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 11.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_11_OnPush_156(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1148;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_11" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 11.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_11_OnPush_157(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1153;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_11" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 12.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_12_OnPush_158(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1158;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_12" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 12.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_12_OnPush_159(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1163;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_12" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 13.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_13_OnPush_160(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1168;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_13" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 13.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_13_OnPush_161(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1173;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_13" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 14.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_14_OnPush_162(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1178;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_14" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 14.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_14_OnPush_163(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1183;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_14" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 15.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_15_OnPush_164(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1188;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_15" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 15.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_15_OnPush_165(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1193;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_15" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Disables the record schedule for channel 16.
+        /// </summary>
+        private object RECORDSCHEDULE_DIS_16_OnPush_166(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1198;
+               SENDIPCOMMAND ( __context__ , "recordschedule_dis_16" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Enables the record schedule for channel 16.
+        /// </summary>
+        private object RECORDSCHEDULE_EN_16_OnPush_167(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1203;
+               SENDIPCOMMAND ( __context__ , "recordschedule_en_16" ) ;
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Handles the release of MENU. Nothing is sent on the release.
+        /// </summary>
+        private object MENU_OnRelease_168(object __EventInfo__)
+        {
+           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// CLIENT reports a connection. Nothing more is done here.
+        /// </summary>
+        private object CLIENT_OnSocketConnect_169(object __EventInfo__)
+        {
+           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// CLIENT reports a disconnection. The new status arrives through CLIENT_OnSocketStatus_172.
+        /// </summary>
+        private object CLIENT_OnSocketDisconnect_170(object __EventInfo__)
+        {
+           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Takes the recorder's reply from the receive buffer, clears the buffer and disconnects, so
+        /// that the next command connects afresh.
+        /// </summary>
+        private object CLIENT_OnSocketReceive_171(object __EventInfo__)
+        {
+           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               Crestron.Logos.SplusObjects.CrestronString DATA = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16384, this );
+               __context__.SourceCodeLine = 1218;
+               DATA  .UpdateValue ( CLIENT . SocketRxBuf  ) ; 
+               __context__.SourceCodeLine = 1219;
+               Functions.ClearBuffer ( CLIENT . SocketRxBuf ) ; 
+               __context__.SourceCodeLine = 1220;
+               G_CONNECTIONSTATUS = (short) ( Functions.SocketDisconnectClient( CLIENT ) ) ; 
+               
+            
+            
+            
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            return this;
+            
+        }
+        
+        /// <summary>
+        /// Keeps the socket status in G_SOCKETSTATUS, where SENDIPCOMMAND waits for 2, connected.
+        /// </summary>
+        private object CLIENT_OnSocketStatus_172(object __EventInfo__)
+        {
+           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           try
+           {
+               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+                
+                
+               __context__.SourceCodeLine = 1225;
+               G_SOCKETSTATUS = (short) ( __StackArguments__.SocketStatus ) ; 
                
             
             

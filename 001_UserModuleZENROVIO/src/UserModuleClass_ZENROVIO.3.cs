@@ -1,13 +1,37 @@
+using System;
 using Crestron;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
 using Crestron.SimplSharp;
-using Amib.Threading;
 
 namespace UserModule_ZENROVIO
 {
     public partial class UserModuleClass_ZENROVIO : SplusObject
     {
+        /// <summary>
+        /// Runs once the parameters are set: the port for every request, and AUTH$ as the Base64
+        /// form of USERNAME$:PASSWORD$, which SENDIPCOMMAND puts after "Basic".
+        /// </summary>
+        public override object FunctionMain (  object __obj__ ) 
+            { 
+            try
+            {
+                SplusExecutionContext __context__ = SplusFunctionMainStartCode();
+                
+                __context__.SourceCodeLine = 1235;
+                HTTPPORT = (ushort) ( HTTP_PORT_PARAM  .Value ) ; 
+                __context__.SourceCodeLine = 1236;
+                MakeString ( AUTH__DOLLAR__ , "{0}:{1}", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+                __context__.SourceCodeLine = 1237;
+                MakeString ( AUTH__DOLLAR__ , "{0}", Convert.ToBase64String( System.Text.Encoding.ASCII.GetBytes( AUTH__DOLLAR__ .ToString() ) ) ) ; 
+                
+                
+            }
+            catch(Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( ); }
+            return __obj__;
+            }
+            
         /// <summary>
         /// Builds everything the module uses, in a fixed order: the socket settings, the NVRAM
         /// wrapper, the auth string and the TCP client first, then every digital input, then the
@@ -816,6 +840,17 @@ namespace UserModule_ZENROVIO
             NVRAM = _SplusNVRAM;
             
         }
+        
+        public UserModuleClass_ZENROVIO ( string InstanceName, string ReferenceID, CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        [SplusStructAttribute(-1, true, false)]
+        public class SplusNVRAM : SplusStructureBase
+        {
+        
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) {}
+            
+            
+        };
         
     }
 }

@@ -15,9 +15,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private void SENDIPCOMMAND (  SplusExecutionContext __context__, Crestron.Logos.SplusObjects.CrestronString CMD )
             { 
-            // The URI holds at most 64 ASCII characters. The fixed path and query text in the
-            // format below take 54 of them, so 10 are left for the command.
-            Crestron.Logos.SplusObjects.CrestronString URI = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 64, this );
+            // The URI holds at most 80 ASCII characters. The fixed path and query text in the
+            // format below take 54 of them, so 26 are left for the command, enough for the
+            // longest, sendmotionemail_dis_all (23).
+            Crestron.Logos.SplusObjects.CrestronString URI = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 80, this );
             // The request holds at most 200 ASCII characters. That must cover the URI, the device
             // address, the Basic credential string and the fixed header text.
             Crestron.Logos.SplusObjects.CrestronString REQUEST = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 200, this );
@@ -530,7 +531,7 @@ namespace UserModule_ZENROVIO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
-                SENDIPCOMMAND (  __context__ , "off") ; 
+                SENDIPCOMMAND (  __context__ , "listoff") ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }

@@ -18,7 +18,8 @@ public sealed class ModuleHost
         module = moduleName switch
         {
             "syberio" => new UserModule_SYBERIO_STREAM_PTZ_V1_0.UserModuleClass_SYBERIO_STREAM_PTZ_V1_0( moduleName, "1", CrestronStringEncoding.eEncodingASCII ),
-            _ => throw new ArgumentException( $"unknown module {moduleName}: syberio" ),
+            "zenrovio" => new UserModule_ZENROVIO.UserModuleClass_ZENROVIO( moduleName, "1", CrestronStringEncoding.eEncodingASCII ),
+            _ => throw new ArgumentException( $"unknown module {moduleName}: syberio or zenrovio" ),
         };
         module.TraceSink = print;
         module.OutputSink = output => print( $"{outputNames[output]}={output}" );

@@ -30,6 +30,11 @@ sealed class Rig : IDisposable
         return new Rig( "syberio", "HTTP_PORT", reachable, new[] { "DEVICE_IP$=127.0.0.1", "CONTROLLER_IP$=127.0.0.1", "CAMERA_NUM$=1", "USERNAME$=admin", "PASSWORD$=secret", "H264_PORT=554" } );
     }
 
+    public static Rig Recorder( bool reachable = true )
+    {
+        return new Rig( "zenrovio", "HTTP_PORT_PARAM", reachable, new[] { "DEVICE_IP$=127.0.0.1", "USERNAME$=admin", "PASSWORD$=secret" } );
+    }
+
     /// <summary>Sets the lines' inputs, then lets the handlers they started finish.</summary>
     public void Set( params string[] lines )
     {
