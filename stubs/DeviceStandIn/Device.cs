@@ -90,9 +90,10 @@ public sealed class Device : IDisposable
         int query = target.IndexOf( '?' );
         if ( query < 0 )
             return;
-        Dictionary<string, string> values = target.Substring( query + 1 ).Split( '&' )
-            .Select( pair => pair.Split( '=', 2 ) ).Where( pair => pair.Length == 2 )
-            .GroupBy( pair => pair[0] ).ToDictionary( group => group.Key, group => group.Last()[1] );
+        Dictionary<string, string> values = new Dictionary<string, string>();
+        foreach ( string[] pair in target.Substring( query + 1 ).Split( '&' ).Select( pair => pair.Split( '=', 2 ) ) )
+            if ( pair.Length == 2 )
+                values[pair[0]] = pair[1];
         string path = target.Substring( 0, query );
         if ( !values.TryGetValue( "HttpUrl", out string url ) )
             return;
