@@ -238,7 +238,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             __context__.SourceCodeLine = 291;
             RESPONSE1 = (short) (Functions.SocketServerStartListen( SERVER , DEVICE_IP__DOLLAR__ , (ushort)( RESPONSE2 ) )) ; 
             __context__.SourceCodeLine = 294;
-            while ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.TestForTrue(Functions.BoolToInt( G_SERVERSTATUS != 2 )) && Functions.TestForTrue(Functions.BoolToInt( RETRYCOUNT < 10 )))) ) ) 
+            while ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.TestForTrue(Functions.BoolToInt( G_SOCKETSTATUS != 2 )) && Functions.TestForTrue(Functions.BoolToInt( RETRYCOUNT < 10 )))) ) ) 
                 { 
                 __context__.SourceCodeLine = 295;
                 Functions.Delay (  (int) ( 20 ) ) ; 
@@ -306,7 +306,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             __context__.SourceCodeLine = 344;
             G_CONNECTIONSTATUS = (short) (Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT .Value ), (ushort)( 0 ) )) ; 
             __context__.SourceCodeLine = 347;
-            while ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.TestForTrue(Functions.BoolToInt( G_SERVERSTATUS != 2 )) && Functions.TestForTrue(Functions.BoolToInt( RETRYCOUNT < 10 )))) ) ) 
+            while ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.TestForTrue(Functions.BoolToInt( G_SOCKETSTATUS != 2 )) && Functions.TestForTrue(Functions.BoolToInt( RETRYCOUNT < 10 )))) ) ) 
                 { 
                 __context__.SourceCodeLine = 348;
                 Functions.Delay (  (int) ( 20 ) ) ; 

@@ -1,6 +1,10 @@
+using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
+
+// Every test starts real sockets and threads; run one at a time.
+[assembly: CollectionBehavior( DisableTestParallelization = true )]
 
 /// <summary>The jobs S0 to S6 of 002_UserModuleSYBERIOSTREAMPTZV10, with the camera on 127.0.0.1.</summary>
 public class CameraTests
@@ -49,16 +53,23 @@ public class CameraTests
     {
         using Rig rig = Rig.Camera();
         string notify = "camera=1&HttpUrl=http://127.0.0.1:7000/test.cgi&" + Credentials + "Authorization: Basic admin:secret\r\nUser-Agent: APP\r\n";
+        // Each push sends once the client connects; waiting on the server instead takes 2 s.
+        Stopwatch clock = Stopwatch.StartNew();
         rig.Push( "MOTIONSTART" );
+        Assert.InRange( clock.ElapsedMilliseconds, 0, 1500 );
         Assert.Equal( "GET /wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEN=1&" + notify, rig.NextRequest() );
         Assert.Equal( "GET /wps-cgi/InputTriggerHttpNotify.cgi?I_NotifyEn=1&" + notify, rig.NextRequest() );
         rig.Device.Notify( "motion" );
         rig.Expect( "MOTION=1" );
         rig.Expect( "MOTION=0", 7 );
+        // The motion handler clears the notice buffer only after its pulse.
+        rig.Host.WaitForHandlers();
         rig.Device.Notify( "alarm" );
         rig.Expect( "ALARM=1" );
         rig.Expect( "ALARM=0", 7 );
+        clock.Restart();
         rig.Push( "MOTIONSTOP" );
+        Assert.InRange( clock.ElapsedMilliseconds, 0, 1500 );
         Assert.Equal( "GET /wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEN=0&" + notify, rig.NextRequest() );
         Assert.Equal( "GET /wps-cgi/InputTriggerHttpNotify.cgi?I_NotifyEn=0&" + notify, rig.NextRequest() );
         Assert.Throws<SocketException>( () => new TcpClient( "127.0.0.1", 7000 ) );
