@@ -17,7 +17,7 @@ namespace UserModule_ZENROVIO
            // The cast sits outside the try. An argument that is not a SignalEventArgs throws
            // InvalidCastException to the caller, and neither ObjectCatchHandler nor
            // ObjectFinallyHandler runs for that push.
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            // ObjectCatchHandler receives any exception from starting the context or from the send
            // and does not rethrow it, so a failed command never reaches the caller.
            // ObjectFinallyHandler runs after every push that got past the cast, whether the send
@@ -26,7 +26,7 @@ namespace UserModule_ZENROVIO
            {
                // The context has to exist before SourceCodeLine is set and before the send,
                // because both of them use it.
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                // The position is recorded before the send, so the context already names this step
@@ -41,7 +41,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             // Returns the module object after a success and after a caught failure alike, so the
             // return value does not show whether the command went out.
             return this;
@@ -54,10 +54,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object POWER_OnPush_44(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 588;
@@ -68,7 +68,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -78,10 +78,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object EDIT_OnPush_45(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 593;
@@ -92,7 +92,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -102,10 +102,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object A_OnPush_46(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 598;
@@ -116,7 +116,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -127,10 +127,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object F1_OnPush_47(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 603;
@@ -141,7 +141,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -151,10 +151,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object F2_OnPush_48(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 608;
@@ -165,7 +165,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -176,10 +176,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object ZOOMPLUS_OnPush_49(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 613;
@@ -190,7 +190,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -200,10 +200,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object ZOOMMINUS_OnPush_50(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 618;
@@ -214,7 +214,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -224,10 +224,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object FOCUSPLUS_OnPush_51(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 623;
@@ -238,7 +238,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -248,10 +248,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object FOCUSMINUS_OnPush_52(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 628;
@@ -262,7 +262,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -272,10 +272,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object IRISPLUS_OnPush_53(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 633;
@@ -286,7 +286,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -296,10 +296,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object IRISMINUS_OnPush_54(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 638;
@@ -310,7 +310,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -321,10 +321,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PAUSE_OnPush_55(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 643;
@@ -335,7 +335,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -347,10 +347,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYFWD_1X_OnPush_56(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 648;
@@ -361,7 +361,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -371,10 +371,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYFWD_2X_OnPush_57(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 653;
@@ -385,7 +385,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -395,10 +395,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYFWD_4X_OnPush_58(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 658;
@@ -409,7 +409,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -419,10 +419,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYFWD_8X_OnPush_59(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 663;
@@ -433,7 +433,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -444,10 +444,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYREV_1X_OnPush_60(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 668;
@@ -458,7 +458,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -468,10 +468,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYREV_2X_OnPush_61(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 673;
@@ -482,7 +482,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -492,10 +492,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYREV_4X_OnPush_62(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 678;
@@ -506,7 +506,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -516,10 +516,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object PLAYREV_8X_OnPush_63(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 683;
@@ -530,7 +530,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -542,10 +542,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object ARCHIVEON_OnPush_64(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 688;
@@ -556,7 +556,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -566,10 +566,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object ARCHIVEOFF_OnPush_65(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 693;
@@ -580,7 +580,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -591,10 +591,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_ALL_OnPush_66(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 698;
@@ -605,7 +605,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -616,10 +616,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_ALL_OnPush_67(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 703;
@@ -630,7 +630,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -642,10 +642,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_1_OnPush_68(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 708;
@@ -656,7 +656,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -666,10 +666,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_1_OnPush_69(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 713;
@@ -680,7 +680,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -690,10 +690,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_2_OnPush_70(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 718;
@@ -704,7 +704,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -714,10 +714,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_2_OnPush_71(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 723;
@@ -728,7 +728,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -738,10 +738,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_3_OnPush_72(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 728;
@@ -752,7 +752,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -762,10 +762,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_3_OnPush_73(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 733;
@@ -776,7 +776,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -786,10 +786,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_4_OnPush_74(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 738;
@@ -800,7 +800,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -810,10 +810,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_4_OnPush_75(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 743;
@@ -824,7 +824,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -834,10 +834,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_5_OnPush_76(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 748;
@@ -848,7 +848,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -858,10 +858,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_5_OnPush_77(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 753;
@@ -872,7 +872,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -882,10 +882,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_6_OnPush_78(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 758;
@@ -896,7 +896,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -906,10 +906,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_6_OnPush_79(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 763;
@@ -920,7 +920,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -930,10 +930,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_7_OnPush_80(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 768;
@@ -944,7 +944,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -954,10 +954,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_7_OnPush_81(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 773;
@@ -968,7 +968,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -978,10 +978,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_8_OnPush_82(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 778;
@@ -992,7 +992,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1002,10 +1002,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_8_OnPush_83(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 783;
@@ -1016,7 +1016,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1026,10 +1026,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_9_OnPush_84(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 788;
@@ -1040,7 +1040,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1050,10 +1050,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_9_OnPush_85(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 793;
@@ -1064,7 +1064,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1075,10 +1075,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_10_OnPush_86(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 798;
@@ -1089,7 +1089,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1099,10 +1099,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_10_OnPush_87(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 803;
@@ -1113,7 +1113,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1123,10 +1123,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_11_OnPush_88(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 808;
@@ -1137,7 +1137,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1147,10 +1147,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_11_OnPush_89(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 813;
@@ -1161,7 +1161,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1171,10 +1171,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_12_OnPush_90(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 818;
@@ -1185,7 +1185,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1195,10 +1195,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_12_OnPush_91(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 823;
@@ -1209,7 +1209,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1219,10 +1219,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_13_OnPush_92(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 828;
@@ -1233,7 +1233,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1243,10 +1243,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_13_OnPush_93(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 833;
@@ -1257,7 +1257,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1267,10 +1267,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_14_OnPush_94(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 838;
@@ -1281,7 +1281,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1291,10 +1291,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_14_OnPush_95(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 843;
@@ -1305,7 +1305,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1315,10 +1315,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_15_OnPush_96(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 848;
@@ -1329,7 +1329,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1339,10 +1339,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_15_OnPush_97(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 853;
@@ -1353,7 +1353,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1363,10 +1363,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_DIS_16_OnPush_98(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 858;
@@ -1377,7 +1377,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1387,10 +1387,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDMOTIONEMAIL_EN_16_OnPush_99(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 863;
@@ -1401,7 +1401,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1411,10 +1411,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_ALL_OnPush_100(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 868;
@@ -1425,7 +1425,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1435,10 +1435,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_ALL_OnPush_101(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 873;
@@ -1449,7 +1449,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1459,10 +1459,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_1_OnPush_102(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 878;
@@ -1473,7 +1473,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1483,10 +1483,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_1_OnPush_103(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 883;
@@ -1497,7 +1497,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1507,10 +1507,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_2_OnPush_104(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 888;
@@ -1521,7 +1521,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1531,10 +1531,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_2_OnPush_105(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 893;
@@ -1545,7 +1545,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1555,10 +1555,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_3_OnPush_106(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 898;
@@ -1569,7 +1569,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1579,10 +1579,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_3_OnPush_107(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 903;
@@ -1593,7 +1593,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1603,10 +1603,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_4_OnPush_108(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 908;
@@ -1617,7 +1617,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1627,10 +1627,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_4_OnPush_109(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 913;
@@ -1641,7 +1641,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1651,10 +1651,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_5_OnPush_110(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 918;
@@ -1665,7 +1665,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1675,10 +1675,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_5_OnPush_111(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 923;
@@ -1689,7 +1689,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1699,10 +1699,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_6_OnPush_112(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 928;
@@ -1713,7 +1713,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1723,10 +1723,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_6_OnPush_113(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 933;
@@ -1737,7 +1737,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1747,10 +1747,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_7_OnPush_114(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 938;
@@ -1761,7 +1761,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1771,10 +1771,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_7_OnPush_115(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 943;
@@ -1785,7 +1785,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1795,10 +1795,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_8_OnPush_116(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 948;
@@ -1809,7 +1809,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1819,10 +1819,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_8_OnPush_117(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 953;
@@ -1833,7 +1833,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1843,10 +1843,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_9_OnPush_118(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 958;
@@ -1857,7 +1857,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1867,10 +1867,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_9_OnPush_119(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 963;
@@ -1881,7 +1881,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1891,10 +1891,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_10_OnPush_120(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 968;
@@ -1905,7 +1905,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1915,10 +1915,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_10_OnPush_121(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 973;
@@ -1929,7 +1929,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1939,10 +1939,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_11_OnPush_122(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 978;
@@ -1953,7 +1953,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1963,10 +1963,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_11_OnPush_123(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 983;
@@ -1977,7 +1977,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -1987,10 +1987,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_12_OnPush_124(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 988;
@@ -2001,7 +2001,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2011,10 +2011,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_12_OnPush_125(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 993;
@@ -2025,7 +2025,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2035,10 +2035,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_13_OnPush_126(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 998;
@@ -2049,7 +2049,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2059,10 +2059,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_13_OnPush_127(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1003;
@@ -2073,7 +2073,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2083,10 +2083,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_14_OnPush_128(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1008;
@@ -2097,7 +2097,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2107,10 +2107,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_14_OnPush_129(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1013;
@@ -2121,7 +2121,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2131,10 +2131,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_15_OnPush_130(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1018;
@@ -2145,7 +2145,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2155,10 +2155,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_15_OnPush_131(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1023;
@@ -2169,7 +2169,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2179,10 +2179,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_DIS_16_OnPush_132(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1028;
@@ -2193,7 +2193,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2203,10 +2203,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object SENDALARMEMAIL_EN_16_OnPush_133(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1033;
@@ -2217,7 +2217,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2227,10 +2227,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_ALL_OnPush_134(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1038;
@@ -2241,7 +2241,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2251,10 +2251,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_ALL_OnPush_135(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1043;
@@ -2265,7 +2265,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2275,10 +2275,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_1_OnPush_136(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1048;
@@ -2289,7 +2289,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2299,10 +2299,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_1_OnPush_137(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1053;
@@ -2313,7 +2313,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2323,10 +2323,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_2_OnPush_138(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1058;
@@ -2337,7 +2337,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2347,10 +2347,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_2_OnPush_139(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1063;
@@ -2361,7 +2361,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2371,10 +2371,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_3_OnPush_140(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1068;
@@ -2385,7 +2385,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2395,10 +2395,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_3_OnPush_141(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1073;
@@ -2409,7 +2409,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2419,10 +2419,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_4_OnPush_142(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1078;
@@ -2433,7 +2433,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2443,10 +2443,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_4_OnPush_143(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1083;
@@ -2457,7 +2457,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2467,10 +2467,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_5_OnPush_144(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1088;
@@ -2481,7 +2481,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2491,10 +2491,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_5_OnPush_145(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1093;
@@ -2505,7 +2505,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2515,10 +2515,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_6_OnPush_146(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1098;
@@ -2529,7 +2529,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2539,10 +2539,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_6_OnPush_147(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1103;
@@ -2553,7 +2553,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2563,10 +2563,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_7_OnPush_148(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1108;
@@ -2577,7 +2577,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2587,10 +2587,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_7_OnPush_149(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1113;
@@ -2601,7 +2601,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2611,10 +2611,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_8_OnPush_150(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1118;
@@ -2625,7 +2625,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2635,10 +2635,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_8_OnPush_151(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1123;
@@ -2649,7 +2649,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2659,10 +2659,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_9_OnPush_152(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1128;
@@ -2673,7 +2673,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2683,10 +2683,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_9_OnPush_153(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1133;
@@ -2697,7 +2697,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2707,10 +2707,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_10_OnPush_154(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1138;
@@ -2721,7 +2721,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2731,10 +2731,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_10_OnPush_155(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1143;
@@ -2745,7 +2745,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2755,10 +2755,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_11_OnPush_156(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1148;
@@ -2769,7 +2769,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2779,10 +2779,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_11_OnPush_157(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1153;
@@ -2793,7 +2793,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2803,10 +2803,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_12_OnPush_158(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1158;
@@ -2817,7 +2817,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2827,10 +2827,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_12_OnPush_159(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1163;
@@ -2841,7 +2841,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2851,10 +2851,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_13_OnPush_160(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1168;
@@ -2865,7 +2865,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2875,10 +2875,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_13_OnPush_161(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1173;
@@ -2889,7 +2889,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2899,10 +2899,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_14_OnPush_162(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1178;
@@ -2913,7 +2913,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2923,10 +2923,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_14_OnPush_163(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1183;
@@ -2937,7 +2937,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2947,10 +2947,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_15_OnPush_164(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1188;
@@ -2961,7 +2961,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2971,10 +2971,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_15_OnPush_165(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1193;
@@ -2985,7 +2985,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -2995,10 +2995,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_DIS_16_OnPush_166(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1198;
@@ -3009,7 +3009,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -3019,10 +3019,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object RECORDSCHEDULE_EN_16_OnPush_167(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1203;
@@ -3033,7 +3033,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -3043,10 +3043,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object MENU_OnRelease_168(object __EventInfo__)
         {
-           SignalEventArgs __StackArguments__ = (SignalEventArgs)__EventInfo__;
+           SignalEventArgs __args__ = (SignalEventArgs)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                
@@ -3055,7 +3055,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -3065,10 +3065,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object CLIENT_OnSocketConnect_169(object __EventInfo__)
         {
-           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           SocketEventInfo __args__ = (SocketEventInfo)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                
@@ -3077,7 +3077,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -3087,10 +3087,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object CLIENT_OnSocketDisconnect_170(object __EventInfo__)
         {
-           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           SocketEventInfo __args__ = (SocketEventInfo)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                
@@ -3099,7 +3099,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -3110,10 +3110,10 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object CLIENT_OnSocketReceive_171(object __EventInfo__)
         {
-           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           SocketEventInfo __args__ = (SocketEventInfo)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                Crestron.Logos.SplusObjects.CrestronString DATA = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16384, this );
@@ -3129,7 +3129,7 @@ namespace UserModule_ZENROVIO
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
@@ -3139,21 +3139,21 @@ namespace UserModule_ZENROVIO
         /// </summary>
         private object CLIENT_OnSocketStatus_172(object __EventInfo__)
         {
-           SocketEventInfo __StackArguments__ = (SocketEventInfo)__EventInfo__;
+           SocketEventInfo __args__ = (SocketEventInfo)__EventInfo__;
            try
            {
-               SplusExecutionContext __context__ = SplusThreadStartCode(__StackArguments__);
+               SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 
                 
                __context__.SourceCodeLine = 1225;
-               G_SOCKETSTATUS = (short) ( __StackArguments__.SocketStatus ) ; 
+               G_SOCKETSTATUS = (short) ( __args__.SocketStatus ) ; 
                
             
             
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __StackArguments__ ); }
+            finally { ObjectFinallyHandler( __args__ ); }
             return this;
             
         }
