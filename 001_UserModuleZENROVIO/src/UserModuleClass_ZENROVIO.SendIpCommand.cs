@@ -22,29 +22,28 @@ namespace UserModule_ZENROVIO
             // The request holds at most 200 ASCII characters. That must cover the URI, the device
             // address, the Basic credential string and the fixed header text.
             Crestron.Logos.SplusObjects.CrestronString REQUEST = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 200, this );
-            Crestron.Logos.SplusObjects.CrestronString RESPONSE = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 200, this );
-            short I = 0;
-            ushort J = 0;
+            short ISSENT = 0;
+            ushort RETRYCOUNT = 0;
             
-            // J counts passes of the connect-wait loop below. It starts at zero on every call, so
-            // each command gets the full wait.
-            J = (ushort) ( 0 ) ; 
+            // RETRYCOUNT counts passes of the connect-wait loop below. It starts at zero on every
+            // call, so each command gets the full wait.
+            RETRYCOUNT = (ushort) ( 0 ) ; 
             Trace( "(SendIPCommand): Sending command: {0}\r\n", CMD ) ; 
             // The connect result is kept in G_CONNECTIONSTATUS and traced. It does not stop the
             // send that follows. The last argument is 0, so the socket is opened without automatic
             // reconnect.
             G_CONNECTIONSTATUS = (short) ( Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTPPORT ) , (ushort)( 0 ) ) ) ; 
-            Trace( "(SendIPCOmmand: Connection Status: {0:d}\r\n" , (object)(G_CONNECTIONSTATUS)) ; 
+            Trace( "(SendIPCOmmand: Connection Status: {0:d}\r\n" , G_CONNECTIONSTATUS) ; 
             // Waits until G_SOCKETSTATUS reads 2, the connected state, or until 10 passes are
             // done. Delay counts in hundredths of a second, so 10 passes of 20 give at most about
             // 2 seconds. If the socket never connects, the loop still ends and the request is sent
             // anyway.
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt ( G_SOCKETSTATUS != 2 ) )) && Functions.TestForTrue  ( ( Functions.BoolToInt (J < 10) ))) ) ) )
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt ( G_SOCKETSTATUS != 2 ) )) && Functions.TestForTrue  ( ( Functions.BoolToInt (RETRYCOUNT < 10) ))) ) ) )
                 {
                 Functions.Delay (  (int) ( 20 ) ) ; 
-                // J only grows here. Once it reaches 10, the loop exits even if the socket is
-                // still unconnected.
-                J = (ushort) ( (J + 1) ) ; 
+                // RETRYCOUNT only grows here. Once it reaches 10, the loop exits even if the socket
+                // is still unconnected.
+                RETRYCOUNT = (ushort) ( (RETRYCOUNT + 1) ) ; 
                 } 
             
             // The query always asks for a press-and-release, so one button push produces one
@@ -58,8 +57,8 @@ namespace UserModule_ZENROVIO
             MakeString ( REQUEST , "GET {0} HTTP/1.1\r\nHost: {1}\r\nAuthorization: Basic {2}\r\nUser-Agent: APP\r\n\r\n", URI, DEVICE_IP__DOLLAR__, AUTH__DOLLAR__) ; 
             // The return value of SocketSend is only traced. A failed or partial send is not
             // retried.
-            I = (short) ( Functions.SocketSend( CLIENT , REQUEST ) ) ; 
-            Trace( "(SendIPCommand): Response: {0:d}", (object)(I)) ; 
+            ISSENT = (short) ( Functions.SocketSend( CLIENT , REQUEST ) ) ; 
+            Trace( "(SendIPCommand): Response: {0:d}", ISSENT) ; 
             // Holds this call for about half a second (50 hundredths) after sending. Each push
             // therefore occupies its thread for at least that long.
             Functions.Delay (  (int) ( 50 ) ) ; 
