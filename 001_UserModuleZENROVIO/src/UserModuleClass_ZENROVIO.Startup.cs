@@ -62,63 +62,58 @@ namespace UserModule_ZENROVIO
             // command shares one connection.
             CLIENT  = new SplusTcpClient ( 16384, this );
             
-            // The first fourteen inputs use literal indices 0 to 13. For every input in this
-            // method the same number is passed to the constructor and used as the key in
-            // m_DigitalInputList. Keep the two equal when adding or moving an input, so that the
-            // list key and the input's own index never disagree. No index is used for two digital
-            // inputs.
-            MENU = new DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, MENU );
+            // Every input's index comes from its named constant, used twice: once in the
+            // constructor and once as the key in m_DigitalInputList, so that the list key and the
+            // input's own index never disagree. No index is used for two digital inputs.
+            MENU = new DigitalInput( MENU__DigitalInput__, this );
+            m_DigitalInputList.Add( MENU__DigitalInput__, MENU );
             
-            ESC = new DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, ESC );
+            ESC = new DigitalInput( ESC__DigitalInput__, this );
+            m_DigitalInputList.Add( ESC__DigitalInput__, ESC );
             
-            PLAY = new DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, PLAY );
+            PLAY = new DigitalInput( PLAY__DigitalInput__, this );
+            m_DigitalInputList.Add( PLAY__DigitalInput__, PLAY );
             
-            PREVIEW = new DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, PREVIEW );
+            PREVIEW = new DigitalInput( PREVIEW__DigitalInput__, this );
+            m_DigitalInputList.Add( PREVIEW__DigitalInput__, PREVIEW );
             
             // The digit inputs follow one rule: digit d sits at index d + 4. ZERO is 4, FIVE is 9
             // and NINE is 13, and each digit's handler suffix is the same number, from
             // ZERO_OnPush_4 to NINE_OnPush_13. Changing the index of any earlier input would break
             // this correspondence.
-            ZERO = new DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, ZERO );
+            ZERO = new DigitalInput( ZERO__DigitalInput__, this );
+            m_DigitalInputList.Add( ZERO__DigitalInput__, ZERO );
             
-            ONE = new DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, ONE );
+            ONE = new DigitalInput( ONE__DigitalInput__, this );
+            m_DigitalInputList.Add( ONE__DigitalInput__, ONE );
             
-            TWO = new DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, TWO );
+            TWO = new DigitalInput( TWO__DigitalInput__, this );
+            m_DigitalInputList.Add( TWO__DigitalInput__, TWO );
             
-            THREE = new DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, THREE );
+            THREE = new DigitalInput( THREE__DigitalInput__, this );
+            m_DigitalInputList.Add( THREE__DigitalInput__, THREE );
             
-            FOUR = new DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, FOUR );
+            FOUR = new DigitalInput( FOUR__DigitalInput__, this );
+            m_DigitalInputList.Add( FOUR__DigitalInput__, FOUR );
             
-            FIVE = new DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, FIVE );
+            FIVE = new DigitalInput( FIVE__DigitalInput__, this );
+            m_DigitalInputList.Add( FIVE__DigitalInput__, FIVE );
             
-            SIX = new DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, SIX );
+            SIX = new DigitalInput( SIX__DigitalInput__, this );
+            m_DigitalInputList.Add( SIX__DigitalInput__, SIX );
             
-            SEVEN = new DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, SEVEN );
+            SEVEN = new DigitalInput( SEVEN__DigitalInput__, this );
+            m_DigitalInputList.Add( SEVEN__DigitalInput__, SEVEN );
             
-            EIGHT = new DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, EIGHT );
+            EIGHT = new DigitalInput( EIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( EIGHT__DigitalInput__, EIGHT );
             
-            NINE = new DigitalInput( 13, this );
-            m_DigitalInputList.Add( 13, NINE );
+            NINE = new DigitalInput( NINE__DigitalInput__, this );
+            m_DigitalInputList.Add( NINE__DigitalInput__, NINE );
             
-            // From LEFTARROW on, indices come from named constants instead of literals. Each
-            // constant is still used twice, once in the constructor and once as the list key. A
-            // new input therefore needs a constant that no other digital input uses, a constructor
-            // line, a list entry and a handler line further down. Leaving out any one of these
-            // leaves the input either unreachable through the list or without a reaction to a
-            // push.
+            // A new input needs a constant that no other digital input uses, a constructor line, a
+            // list entry and a handler line further down. Leaving out any one of these leaves the
+            // input either unreachable through the list or without a reaction to a push.
             LEFTARROW = new DigitalInput( LEFTARROW__DigitalInput__, this );
             m_DigitalInputList.Add( LEFTARROW__DigitalInput__, LEFTARROW );
             
@@ -614,20 +609,20 @@ namespace UserModule_ZENROVIO
             // keys do not clash. Do not move a parameter into the digital list or the reverse with
             // these numbers. The port is an unsigned 16-bit value, so it covers 0 to 65535, the
             // full TCP port range, and a negative port cannot be stored.
-            HTTP_PORT_PARAM = new UShortParameter( 10, this );
-            m_ParameterList.Add( 10, HTTP_PORT_PARAM );
+            HTTP_PORT_PARAM = new UShortParameter( HTTP_PORT_PARAM__Parameter__, this );
+            m_ParameterList.Add( HTTP_PORT_PARAM__Parameter__, HTTP_PORT_PARAM );
             
             // The device address, user name and password are string parameters. No input created
             // in this method writes to them, so changing them means changing the module's
             // parameter values, not pressing a button.
-            DEVICE_IP__DOLLAR__ = new StringParameter( 11, this );
-            m_ParameterList.Add( 11, DEVICE_IP__DOLLAR__ );
+            DEVICE_IP__DOLLAR__ = new StringParameter( DEVICE_IP__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( DEVICE_IP__DOLLAR____Parameter__, DEVICE_IP__DOLLAR__ );
             
-            USERNAME__DOLLAR__ = new StringParameter( 12, this );
-            m_ParameterList.Add( 12, USERNAME__DOLLAR__ );
+            USERNAME__DOLLAR__ = new StringParameter( USERNAME__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( USERNAME__DOLLAR____Parameter__, USERNAME__DOLLAR__ );
             
-            PASSWORD__DOLLAR__ = new StringParameter( 13, this );
-            m_ParameterList.Add( 13, PASSWORD__DOLLAR__ );
+            PASSWORD__DOLLAR__ = new StringParameter( PASSWORD__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( PASSWORD__DOLLAR____Parameter__, PASSWORD__DOLLAR__ );
             
             
             // Push handlers are attached only after every input and parameter above exists. Their
