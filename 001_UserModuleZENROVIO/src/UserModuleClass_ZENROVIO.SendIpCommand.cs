@@ -32,7 +32,7 @@ namespace UserModule_ZENROVIO
             // The connect result is kept in G_CONNECTIONSTATUS and traced. It does not stop the
             // send that follows. The last argument is 0, so the socket is opened without automatic
             // reconnect.
-            G_CONNECTIONSTATUS = (short) ( Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTPPORT ) , (ushort)( 0 ) ) ) ; 
+            G_CONNECTIONSTATUS = (short) ( Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , HTTPPORT , (ushort)( 0 ) ) ) ; 
             Trace( "(SendIPCOmmand: Connection Status: {0:d}\r\n" , G_CONNECTIONSTATUS) ; 
             // Waits until G_SOCKETSTATUS reads 2, the connected state, or until 10 passes are
             // done. Delay counts in hundredths of a second, so 10 passes of 20 give at most about

@@ -95,13 +95,11 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             { 
             CrestronString STR_URL;
             CrestronString STR_OUT;
-            CrestronString STR_SEND;
             short ISSENT = 0;
             ushort RETRYCOUNT = 0;
             
             STR_URL  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
             STR_OUT  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
-            STR_SEND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
             
             
             __context__.SourceCodeLine = 177;
@@ -127,7 +125,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             __context__.SourceCodeLine = 194;
             ISSENT = (short) (Functions.SocketSend( CLIENT , STR_OUT )) ; 
             __context__.SourceCodeLine = 199;
-            Trace( "(SendIPCommand): Response: {0:d}", (short)ISSENT ) ; 
+            Trace( "(SendIPCommand): Response: {0:d}", ISSENT ) ; 
             __context__.SourceCodeLine = 201;
             G_CONNECTIONSTATUS = (short) (Functions.SocketDisconnectClient( CLIENT )) ; 
             
@@ -137,13 +135,11 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             { 
             CrestronString STR_URL;
             CrestronString STR_OUT;
-            CrestronString STR_SEND;
             short ISSENT = 0;
             ushort RETRYCOUNT = 0;
             
             STR_URL  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
             STR_OUT  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
-            STR_SEND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
             
             
             __context__.SourceCodeLine = 213;
@@ -169,7 +165,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             __context__.SourceCodeLine = 230;
             ISSENT = (short) (Functions.SocketSend( CLIENT , STR_OUT )) ; 
             __context__.SourceCodeLine = 235;
-            Trace( "(StopIPCommand): Response: {0:d}", (short)ISSENT ) ; 
+            Trace( "(StopIPCommand): Response: {0:d}", ISSENT ) ; 
             __context__.SourceCodeLine = 237;
             G_CONNECTIONSTATUS = (short) (Functions.SocketDisconnectClient( CLIENT )) ; 
             
@@ -217,8 +213,8 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             CrestronString OUT1;
             CrestronString OUT2;
             ushort RETRYCOUNT = 0;
-            short RESPONSE1 = 0;
-            short RESPONSE2 = 0;
+            short START_SERVER = 0;
+            ushort PORT = 0;
             short XMITSTATUS = 0;
             
             URL1  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 200, this );
@@ -228,7 +224,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             
             
             __context__.SourceCodeLine = 286;
-            RESPONSE2 = (short) (7000) ; 
+            PORT = (ushort) (7000) ; 
             __context__.SourceCodeLine = 287;
             RETRYCOUNT = (ushort) (0) ; 
             __context__.SourceCodeLine = 289;
@@ -236,7 +232,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             __context__.SourceCodeLine = 290;
             G_CONNECTIONSTATUS = (short) (Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT .Value ), (ushort)( 0 ) )) ; 
             __context__.SourceCodeLine = 291;
-            RESPONSE1 = (short) (Functions.SocketServerStartListen( SERVER , DEVICE_IP__DOLLAR__ , (ushort)( RESPONSE2 ) )) ; 
+            START_SERVER = (short) (Functions.SocketServerStartListen( SERVER , DEVICE_IP__DOLLAR__ , PORT )) ; 
             __context__.SourceCodeLine = 294;
             while ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.TestForTrue(Functions.BoolToInt( G_SOCKETSTATUS != 2 )) && Functions.TestForTrue(Functions.BoolToInt( RETRYCOUNT < 10 )))) ) ) 
                 { 
@@ -248,13 +244,13 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
                 }
             
             __context__.SourceCodeLine = 300;
-            MakeString ( URL1 , "/wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEN=1&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , (ushort)RESPONSE2 , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+            MakeString ( URL1 , "/wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEN=1&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , PORT , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 303;
             MakeString ( OUT1 , "GET {0} HTTP/1.1\r\nHost: {1}\r\nAuthorization: Basic {2}\r\nUser-Agent: APP\r\n\r\n", URL1 , DEVICE_IP__DOLLAR__ , AUTH__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 305;
             XMITSTATUS = (short) (Functions.SocketSend( CLIENT , OUT1 )) ; 
             __context__.SourceCodeLine = 308;
-            MakeString ( URL2 , "/wps-cgi/InputTriggerHttpNotify.cgi?I_NotifyEn=1&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , (ushort)RESPONSE2 , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+            MakeString ( URL2 , "/wps-cgi/InputTriggerHttpNotify.cgi?I_NotifyEn=1&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , PORT , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 311;
             MakeString ( OUT2 , "GET {0} HTTP/1.1\r\nHost: {1}\r\nAuthorization: Basic {2}\r\nUser-Agent: APP\r\n\r\n", URL2 , DEVICE_IP__DOLLAR__ , AUTH__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 313;
@@ -265,20 +261,20 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             if ( Functions.TestForTrue ( Functions.BoolToInt( XMITSTATUS < 0 ) ) ) 
                 { 
                 __context__.SourceCodeLine = 320;
-                Trace( "Error sending to client (status: {0:d})\r\n", (short)XMITSTATUS) ; 
+                Trace( "Error sending to client (status: {0:d})\r\n", XMITSTATUS) ; 
                 }
             
             __context__.SourceCodeLine = 323;
-            if ( Functions.TestForTrue ( Functions.BoolToInt( RESPONSE1 < 0 ) ) ) 
+            if ( Functions.TestForTrue ( Functions.BoolToInt( START_SERVER < 0 ) ) ) 
                 { 
                 __context__.SourceCodeLine = 325;
-                Trace( "Error listening to {0} on port {1:d} (status: {2:d})\r\n", DEVICE_IP__DOLLAR__ , (ushort)RESPONSE2, (short)RESPONSE1) ; 
+                Trace( "Error listening to {0} on port {1:d} (status: {2:d})\r\n", DEVICE_IP__DOLLAR__ , PORT, START_SERVER) ; 
                 __context__.SourceCodeLine = 326;
                 return ; 
                 }
             
             __context__.SourceCodeLine = 329;
-            Trace( "Server started, listening on port {0:d}\r\n", (ushort)RESPONSE2) ; 
+            Trace( "Server started, listening on port {0:d}\r\n", PORT) ; 
             
             }
             
@@ -316,13 +312,13 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
                 }
             
             __context__.SourceCodeLine = 353;
-            MakeString ( URL1 , "/wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEN=0&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , (ushort)PORT , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+            MakeString ( URL1 , "/wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEN=0&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , PORT , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 356;
             MakeString ( OUT1 , "GET {0} HTTP/1.1\r\nHost: {1}\r\nAuthorization: Basic {2}\r\nUser-Agent: APP\r\n\r\n", URL1 , DEVICE_IP__DOLLAR__ , AUTH__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 358;
             XMITSTATUS = (short) (Functions.SocketSend( CLIENT , OUT1 )) ; 
             __context__.SourceCodeLine = 361;
-            MakeString ( URL2 , "/wps-cgi/InputTriggerHttpNotify.cgi?I_NotifyEn=0&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , (ushort)PORT , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+            MakeString ( URL2 , "/wps-cgi/InputTriggerHttpNotify.cgi?I_NotifyEn=0&camera={0}&HttpUrl=http://{1}:{2:d}/test.cgi&username={3}&password={4}", CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , PORT , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 364;
             MakeString ( OUT2 , "GET {0} HTTP/1.1\r\nHost: {1}\r\nAuthorization: Basic {2}\r\nUser-Agent: APP\r\n\r\n", URL2 , DEVICE_IP__DOLLAR__ , AUTH__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 366;
@@ -333,7 +329,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             if ( Functions.TestForTrue ( Functions.BoolToInt( XMITSTATUS < 0 ) ) ) 
                 { 
                 __context__.SourceCodeLine = 373;
-                Trace( "Error sending to client (status: {0:d})\r\n", (short)XMITSTATUS) ; 
+                Trace( "Error sending to client (status: {0:d})\r\n", XMITSTATUS) ; 
                 }
             
             __context__.SourceCodeLine = 376;
@@ -344,7 +340,7 @@ namespace UserModule_SYBERIO_STREAM_PTZ_V1_0
             if ( Functions.TestForTrue ( Functions.BoolToInt( STOP_SERVER < 0 ) ) ) 
                 { 
                 __context__.SourceCodeLine = 381;
-                Trace( "Error stopping server (status: {0:d})", (short)STOP_SERVER) ; 
+                Trace( "Error stopping server (status: {0:d})", STOP_SERVER) ; 
                 }
             
             
