@@ -6,13 +6,13 @@ using Xunit;
 // Every test starts real sockets and threads; run one at a time.
 [assembly: CollectionBehavior( DisableTestParallelization = true )]
 
-/// <summary>The jobs S0 to S6 of 002_UserModuleSYBERIOSTREAMPTZV10, with the camera on 127.0.0.1.</summary>
+/// <summary>002_UserModuleSYBERIOSTREAMPTZV10 driven through the host, with the camera on 127.0.0.1.</summary>
 public class CameraTests
 {
     const string Credentials = "username=admin&password=secret HTTP/1.1\r\nHost: 127.0.0.1\r\n";
 
     [Fact]
-    public void S0_start_up_sets_the_stream_outputs()
+    public void Start_up_sets_the_stream_outputs()
     {
         using Rig rig = Rig.Camera();
         rig.Expect( $"URLIMAGE=http://127.0.0.1:{rig.Device.Port}/wps-cgi/jpg/image.cgi?camera=1&username=admin&password=secret" );
@@ -26,7 +26,7 @@ public class CameraTests
     [Theory]
     [InlineData( "PTZUP=Up PTZDOWN=Down PTZLEFT=Left PTZRIGHT=Right" )]
     [InlineData( "PTZZOOMIN=ZoomIn PTZZOOMOUT=ZoomOut PTZFOCUSIN=FocusIn PTZFOCUSOUT=FocusOut" )]
-    public void S1_S2_a_held_input_moves_and_its_release_stops( string moves )
+    public void A_held_input_moves_and_its_release_stops( string moves )
     {
         using Rig rig = Rig.Camera();
         foreach ( string[] move in moves.Split( ' ' ).Select( move => move.Split( '=' ) ) )
@@ -38,7 +38,7 @@ public class CameraTests
     }
 
     [Fact]
-    public void S3_the_final_speed_is_sent_and_carried_by_the_next_move()
+    public void The_final_speed_is_sent_and_carried_by_the_next_move()
     {
         using Rig rig = Rig.Camera();
         rig.Set( "PTZSPEED=5", "PTZSPEEDFINAL=1" );
@@ -49,7 +49,7 @@ public class CameraTests
     }
 
     [Fact]
-    public void S4_notices_reach_the_motion_and_alarm_outputs_while_listening()
+    public void Notices_reach_the_motion_and_alarm_outputs_while_listening()
     {
         using Rig rig = Rig.Camera();
         string notify = "camera=1&HttpUrl=http://127.0.0.1:7000/test.cgi&" + Credentials + "Authorization: Basic admin:secret\r\nUser-Agent: APP\r\n";
@@ -76,7 +76,7 @@ public class CameraTests
     }
 
     [Fact]
-    public void S5_each_gpio_push_toggles_its_output()
+    public void Each_gpio_push_toggles_its_output()
     {
         using Rig rig = Rig.Camera();
         for ( int n = 1; n <= 4; n++ )
@@ -89,7 +89,7 @@ public class CameraTests
     }
 
     [Fact]
-    public void S6_the_error_log_is_traced()
+    public void The_error_log_is_traced()
     {
         using Rig rig = Rig.Camera();
         rig.Set( "ERRORLOG=7" );

@@ -1,6 +1,6 @@
 using Xunit;
 
-/// <summary>The jobs Z0 to Z8 of 001_UserModuleZENROVIO, with the recorder on 127.0.0.1.</summary>
+/// <summary>001_UserModuleZENROVIO driven through the host, with the recorder on 127.0.0.1.</summary>
 public class RecorderTests
 {
     [Theory]
@@ -12,7 +12,7 @@ public class RecorderTests
     [InlineData( "SENDMOTIONEMAIL_DIS_ALL", "sendmotionemail_dis_all" )]
     [InlineData( "SENDALARMEMAIL_EN_16", "sendalarmemail_en_16" )]
     [InlineData( "RECORDSCHEDULE_DIS_12", "recordschedule_dis_12" )]
-    public void Z1_to_Z8_a_push_sends_its_command_with_the_host_and_basic_credentials( string input, string command )
+    public void A_push_sends_its_command_with_the_host_and_basic_credentials( string input, string command )
     {
         using Rig rig = Rig.Recorder();
         rig.Push( input );
